@@ -1,0 +1,8 @@
+namespace TestWPF
+{
+	using System.Windows;
+
+	public partial class App : Application
+	{
+	}
+}
